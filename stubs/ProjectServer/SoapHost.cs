@@ -69,6 +69,7 @@ namespace ProjectServer
                 {
                     byte[] body = Answer(context.Request, out int status);
                     response.StatusCode = status;
+                    response.KeepAlive = false;
                     response.ContentType = "text/xml; charset=utf-8";
                     response.ContentLength64 = body.Length;
                     response.OutputStream.Write(body, 0, body.Length);
@@ -89,7 +90,10 @@ namespace ProjectServer
                     throw new InvalidOperationException("No operation answers the SOAPAction '" + action + "'.");
                 XmlSerializer[] serializers = SerializersOf(method, serviceNamespace);
                 object[] input;
-                using (XmlReader reader = XmlReader.Create(request.InputStream))
+                var body = new MemoryStream();
+                request.InputStream.CopyTo(body);
+                body.Position = 0;
+                using (XmlReader reader = XmlReader.Create(body))
                 {
                     reader.ReadToFollowing("Body", SoapNamespace);
                     reader.Read();
@@ -127,6 +131,7 @@ namespace ProjectServer
                     writer.WriteStartElement("soap", "Fault", SoapNamespace);
                     writer.WriteElementString("faultcode", "soap:Server");
                     writer.WriteElementString("faultstring", e.Message);
+                    writer.WriteElementString("detail", "");
                     writer.WriteEndElement();
                 });
             }
