@@ -176,7 +176,7 @@ namespace ProjectServer
 
         public void QueueAddToProject(Guid jobUid, Guid sessionUid, ProjectDataSet dataset, bool validateOnly)
         {
-            Change(jobUid, sessionUid, ProjectOf(dataset), QueueMsgType.ProjectUpdate, project => MergeRows(project, dataset, validateOnly));
+            QueueUpdateProject(jobUid, sessionUid, dataset, validateOnly);
         }
 
         public void QueueUpdateProject(Guid jobUid, Guid sessionUid, ProjectDataSet dataset, bool validateOnly)

@@ -30,8 +30,8 @@ namespace ProjectServer
         public void CancelJob(Guid jobUID, bool cancelCorrelationJobs, bool cancelSendIncompleteJobs)
         {
             Job job = queue.Get(jobUID);
-            IEnumerable<Job> jobs = cancelCorrelationJobs ? queue.OfCorrelation(job.CorrelationGuid, JobState.Failed, JobState.CorrelationBlocked) : new[] { job };
-            foreach (Job canceled in jobs.Where(other => other.State == JobState.Failed || other.State == JobState.CorrelationBlocked))
+            IEnumerable<Job> jobs = cancelCorrelationJobs ? queue.Jobs.Where(other => other.CorrelationGuid == job.CorrelationGuid) : new[] { job };
+            foreach (Job canceled in jobs.Where(other => other.State == JobState.Failed || other.State == JobState.CorrelationBlocked).ToList())
                 queue.Settle(canceled, JobState.Canceled);
             queue.Release(job.CorrelationGuid);
         }

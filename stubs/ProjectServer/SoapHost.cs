@@ -124,7 +124,6 @@ namespace ProjectServer
             }
             catch (Exception e)
             {
-                log.WriteLine("  fault: " + e.Message);
                 status = 500;
                 return Envelope(writer =>
                 {
