@@ -30,9 +30,10 @@ namespace ProjectServer
         public void CancelJob(Guid jobUID, bool cancelCorrelationJobs, bool cancelSendIncompleteJobs)
         {
             Job job = queue.Get(jobUID);
-            IEnumerable<Job> jobs = cancelCorrelationJobs ? queue.Jobs.Where(other => other.CorrelationGuid == job.CorrelationGuid) : new[] { job };
-            foreach (Job canceled in jobs.Where(other => other.State == JobState.Failed || other.State == JobState.CorrelationBlocked).ToList())
-                queue.Settle(canceled, JobState.Canceled);
+            if (cancelCorrelationJobs)
+                CancelCorrelation(job.CorrelationGuid, cancelSendIncompleteJobs);
+            else if (job.State == JobState.Failed || job.State == JobState.CorrelationBlocked)
+                queue.Settle(job, JobState.Canceled);
             queue.Release(job.CorrelationGuid);
         }
 
@@ -124,7 +125,7 @@ namespace ProjectServer
 
         public int GetJobGroupWaitTimeSimple(Guid trackingID)
         {
-            return queue.WaitTime(queue.Get(trackingID));
+            return GetJobWaitTime(trackingID);
         }
 
         public int GetProposedJobWaitTime(Guid correlationUID, QueueMsgType messageType)
