@@ -28,7 +28,7 @@ namespace BulkProjectDelete.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             var projects = new ProjectDataSet();
-            projects.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "projects.xml"));
+            projects.ReadXml(Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "projects.xml"));
             host = new SoapHost("http://localhost:" + port + "/", projects, TextWriter.Null);
             Project.Url = "http://localhost:" + port + "/_vti_bin/psi/Project.asmx";
             QueueSystem.Url = "http://localhost:" + port + "/_vti_bin/psi/QueueSystem.asmx";
