@@ -59,7 +59,7 @@ namespace ProjectServer
                 foreach (Guid uid in projectUids)
                     if (Find(uid).CheckedOutBy != null)
                         throw new InvalidOperationException("Project " + uid + " is checked out.");
-                foreach (Guid uid in projectUids)
+                foreach (Guid uid in projectUids.Distinct())
                 {
                     StoredProject project = projects[uid];
                     if (deleteWSS)

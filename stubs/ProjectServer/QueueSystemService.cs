@@ -171,7 +171,7 @@ namespace ProjectServer
             return queue.Jobs.Where(job => Passes(correlationUids, job.CorrelationGuid)
                 && Passes(jobStates, job.State)
                 && Passes(messageTypes, job.MessageType)
-                && job.EntryTime >= fromDate && job.EntryTime <= toDate);
+                && job.EntryTime.ToUniversalTime() >= fromDate.ToUniversalTime() && job.EntryTime.ToUniversalTime() <= toDate.ToUniversalTime());
         }
 
         /// <summary>The jobs as Status rows, sorted by the named column (Undefined: entry order) in sortOrder, at most maxRows.</summary>

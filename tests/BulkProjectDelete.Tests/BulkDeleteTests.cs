@@ -26,6 +26,11 @@ namespace BulkProjectDelete.Tests
             Assert.Equal(JobState.Success, server.QueueSystem.GetJobCompletionState(job, out errorString));
             Assert.Equal("", errorString);
             Assert.Equal(new[] { "Website Redesign" }, server.ProjectNames());
+
+            Guid repeated = Guid.NewGuid();
+            server.Project.QueueDeleteProjects(repeated, false, new[] { StandIn.WebsiteRedesign, StandIn.WebsiteRedesign }, true);
+            Assert.Equal(JobState.Success, server.State(repeated));
+            Assert.Empty(server.ProjectNames());
         }
 
         [Fact]

@@ -123,6 +123,7 @@ namespace BulkProjectDelete.Tests
             DataRow[] newest = Rows(queueSystem.ReadAllJobStatusSimple(from, to, 2, false, SortColumn.Undefined, SortOrder.Descending));
             Assert.Equal(new[] { last, blocked }, newest.Select(row => (Guid)row["JobGUID"]).ToArray());
             Assert.Empty(Rows(queueSystem.ReadAllJobStatusSimple(DateTime.Now.AddHours(1), to, 10, false, SortColumn.Undefined, SortOrder.Undefined)));
+            Assert.Equal(4, Rows(queueSystem.ReadAllJobStatusSimple(DateTime.UtcNow.AddHours(-1), DateTime.UtcNow.AddHours(1), 10, false, SortColumn.Undefined, SortOrder.Undefined)).Length);
 
             DataRow[] byState = Rows(queueSystem.ReadAllJobStatus(null, null, from, to, 10, false, SortColumn.JobCompletionState, SortOrder.Ascending));
             Assert.Equal(new[] { JobState.Success, JobState.Success, JobState.Failed, JobState.CorrelationBlocked }, byState.Select(row => (JobState)(int)row["JobCompletionState"]).ToArray());
