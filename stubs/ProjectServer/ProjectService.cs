@@ -34,9 +34,9 @@ namespace ProjectServer
         public ProjectService(JobQueue queue, ProjectDataSet initial)
         {
             this.queue = queue;
-            DataTable rows = initial.Tables["Project"];
-            if (rows != null)
-                foreach (DataRow row in rows.Rows)
+            DataTable table = initial.Tables["Project"];
+            if (table != null)
+                foreach (DataRow row in table.Rows)
                 {
                     var working = new ProjectDataSet();
                     working.Merge(new[] { row });
@@ -205,10 +205,10 @@ namespace ProjectServer
             if (team != null)
                 return (ProjectTeamDataSet)team.Copy();
             team = new ProjectTeamDataSet();
-            DataTable rows = team.Tables.Add("ProjectTeam");
-            rows.Columns.Add("RES_UID", typeof(Guid));
-            rows.Columns.Add("PROJ_UID", typeof(Guid));
-            rows.Columns.Add("RES_NAME", typeof(string));
+            DataTable table = team.Tables.Add("ProjectTeam");
+            table.Columns.Add("RES_UID", typeof(Guid));
+            table.Columns.Add("PROJ_UID", typeof(Guid));
+            table.Columns.Add("RES_NAME", typeof(string));
             return team;
         }
 
