@@ -168,10 +168,12 @@ namespace ProjectServer
 
         IEnumerable<Job> Filter(Guid[] correlationUids, JobState[] jobStates, QueueMsgType[] messageTypes, DateTime fromDate, DateTime toDate)
         {
+            DateTime from = fromDate.ToUniversalTime();
+            DateTime to = toDate.ToUniversalTime();
             return queue.Jobs.Where(job => Passes(correlationUids, job.CorrelationGuid)
                 && Passes(jobStates, job.State)
                 && Passes(messageTypes, job.MessageType)
-                && job.EntryTime.ToUniversalTime() >= fromDate.ToUniversalTime() && job.EntryTime.ToUniversalTime() <= toDate.ToUniversalTime());
+                && job.EntryTime.ToUniversalTime() >= from && job.EntryTime.ToUniversalTime() <= to);
         }
 
         /// <summary>The jobs as Status rows, sorted by the named column (Undefined: entry order) in sortOrder, at most maxRows.</summary>
